@@ -27,7 +27,7 @@ namespace ProjectsManagment.Models
         [Display(Name = "Название")]
         public String Description { get; set; }
 
-        [Display(Name = "Глаавный инженер")]
+        [Display(Name = "Главный инженер")]
         public String UserId { get; set; }
 
         public Int32 ParentId { get; set; }
