@@ -1,5 +1,8 @@
+using System;
 using System.Data.Entity.Migrations;
 using System.Data.Entity.Migrations.Infrastructure;
+using System.Linq;
+using System.Text.RegularExpressions;
 using ProjectsManagment.Migrations;
 using Xunit;
 
@@ -19,6 +22,13 @@ namespace ProjectsManagment.Tests
             Assert.Contains("REFERENCES [dbo].[AspNetUsers] ([Id])", script);
             Assert.Contains("INSERT [dbo].[__MigrationHistory]", script);
             Assert.Contains("'201412010000000_1'", script);
+
+            // Both attachment tables must hold an ordinary MIME type, e.g. a .docx file's.
+            var contentTypeWidths = Regex.Matches(script, @"\[ContentType\] \[nvarchar\]\((\d+)\)")
+                .Cast<Match>().Select(m => Int32.Parse(m.Groups[1].Value)).ToArray();
+            Assert.Equal(2, contentTypeWidths.Length);
+            Assert.All(contentTypeWidths, width =>
+                Assert.True(width >= "application/vnd.openxmlformats-officedocument.wordprocessingml.document".Length));
         }
     }
 }

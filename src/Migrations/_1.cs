@@ -35,7 +35,7 @@ namespace ProjectsManagment.Migrations
                     {
                         AttachmentId = c.Int(nullable: false, identity: true),
                         MilestoneId = c.Int(nullable: false),
-                        ContentType = c.String(maxLength: 3),
+                        ContentType = c.String(maxLength: 255),
                         Content = c.Binary(),
                         Size = c.Int(),
                         FileName = c.String(maxLength: 2147483647, unicode: false, storeType: "text"),
@@ -81,7 +81,7 @@ namespace ProjectsManagment.Migrations
                     {
                         AttachmentId = c.Int(nullable: false, identity: true),
                         ProjectId = c.Int(nullable: false),
-                        ContentType = c.String(maxLength: 3),
+                        ContentType = c.String(maxLength: 255),
                         Content = c.Binary(),
                         Size = c.Int(),
                         FileName = c.String(maxLength: 2147483647, unicode: false, storeType: "text"),
